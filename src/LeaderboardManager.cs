@@ -60,6 +60,7 @@ public class LeaderboardManager : MonoBehaviour
             playerInfoList[playerInfoList.Count - 1].score = GameManager.instance.myPlayer.score;
             playerInfoList[playerInfoList.Count - 1].isPlayer = true;
             playerInfoList.Sort();
+            playerRank = playerInfoList.FindIndex(playerInfo => playerInfo.isPlayer) + 1;
             if (playerInfoList.Count >= 5)
             {
                 for (int i = 0; i < 5; i++)

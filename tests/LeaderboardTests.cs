@@ -14,6 +14,10 @@ public class LeaderboardTests
         leaderboard.Update();
         Assert.Equal(new[] { "1- Ada 90", "2- Cy 70", "3- <color=#DE4D4EFF>You</color>", "4- Dee 30", "5- Eve 20" }, leaderboard.player_RowText_List.Select(row => row.text));
         Assert.Equal(3, leaderboard.playerRank);
+        GameManager.instance.myPlayer.score = 0;
+        Time.deltaTime = 1f;
+        leaderboard.Update();
+        Assert.Equal(6, leaderboard.playerRank);
     }
 
     [Fact]
@@ -23,6 +27,6 @@ public class LeaderboardTests
         Time.deltaTime = 1f;
         leaderboard.Update();
         Assert.All(leaderboard.player_RowText_List, row => Assert.Null(row.text));
-        Assert.Equal(3, leaderboard.playerRank);
+        Assert.Equal(2, leaderboard.playerRank);
     }
 }
